@@ -231,6 +231,7 @@ namespace Sample
             WebResponse webRes = webReq.GetResponse();
             reader = new StreamReader(webRes.GetResponseStream());
             webPage = reader.ReadToEnd();
+            reader.Close();
             Cursor.Current = Cursors.Default;
             return webPage;
         }

@@ -235,6 +235,7 @@ namespace Sample
                 Application.DoEvents();
                 sr = new StreamReader(response.GetResponseStream());
                 webText = sr.ReadToEnd();
+                sr.Close();
             }
             catch (Exception ex)
             {
