@@ -65,7 +65,7 @@ namespace Sample
                 finished = true;
                 AppVars.webPage = webText;
                 IMDBsearchResult IMDB = new IMDBsearchResult();
-                base.Dispose();
+                base.Hide();
                 IMDB.ShowDialog();
             }
             else
@@ -240,7 +240,7 @@ namespace Sample
             catch (Exception ex)
             {
                 finished = true;
-                base.Dispose();
+                base.Hide();
                 AppCore.ShowMsg("Error receiving webpage.\n\nDetails:\n" + ex.Message);
             }
 
