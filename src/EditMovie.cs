@@ -836,8 +836,9 @@ namespace Sample
 
 			sSQL = sSQL + "FullDVDcover='" + AppCore.MakeSQLsafe(dvdcovername) + "', ";
 			sSQL = sSQL + "Comments='" + AppCore.MakeSQLsafe(Comment.Text) + "', ";
-			// Joins the lines back with " | ", the separator LoadMovieDetails splits on.
-			sSQL = sSQL + "Actors='" + AppCore.MakeSQLsafe((Actors.Text.Replace("\r\n", " | "))) + "', ";
+			// Joins the lines back with " | ", the separator LoadMovieDetails splits on. Lines also
+			// splits the "\n" that Mono's text box inserts for Enter.
+			sSQL = sSQL + "Actors='" + AppCore.MakeSQLsafe(string.Join(" | ", Actors.Lines)) + "', ";
 			sSQL = sSQL + "Media='" + AppCore.MakeSQLsafe(Media.Text) + "', ";
 			sSQL = sSQL + "Type='" + AppCore.MakeSQLsafe(Type.Text) + "', ";
 			sSQL = sSQL + "Country='" + AppCore.MakeSQLsafe(Country.Text) + "', ";

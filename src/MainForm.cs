@@ -170,8 +170,7 @@ namespace Sample
 			{
 				return;
 			}
-			EditMovie editMovie = new EditMovie();
-			editMovie.ShowDialog();
+			ShowDialogHere(new EditMovie());
 		}
 
 		private void getInfoToolStripMenuItem_Click(object sender, EventArgs e)
@@ -181,25 +180,26 @@ namespace Sample
 				return;
 			}
 			AppVars.webRipperMode = "title";
-			WebRipper webRipper = new WebRipper();
-			webRipper.ShowDialog();
-			// Mono leaves this window disabled when a dialog ends by hiding itself, as WebRipper
-			// and Settings do; Windows enables it again.
-			Enabled = true;
+			ShowDialogHere(new WebRipper());
 		}
 
 		private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Settings settings = new Settings();
-			settings.ShowDialog();
-			Enabled = true;
+			ShowDialogHere(new Settings());
 			LoadMovies();
 		}
 
 		private void webImportRulesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			WebImportRules webImportRules = new WebImportRules();
-			webImportRules.ShowDialog();
+			ShowDialogHere(new WebImportRules());
+		}
+
+		// Mono leaves this window disabled when a dialog ends by hiding or disposing itself, as
+		// these dialogs do; Windows enables it again.
+		private void ShowDialogHere(Form dialog)
+		{
+			dialog.ShowDialog();
+			Enabled = true;
 		}
 	}
 }

@@ -45,6 +45,13 @@ namespace System.Windows.Forms
 			}
 		}
 
+		// A text box selects all its text when it gets the focus; a page doesn't.
+		protected override void OnGotFocus(EventArgs e)
+		{
+			base.OnGotFocus(e);
+			Select(0, 0);
+		}
+
 		static string PageText(string html)
 		{
 			string text = Regex.Replace(html, @"<(head|script|style)\b.*?</\1\s*>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
