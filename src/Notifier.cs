@@ -40,17 +40,22 @@ namespace Sample
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.TopMost = true;
-			this.VisibleChanged += new System.EventHandler(this.Notifier_VisibleChanged);
 			this.ResumeLayout(false);
 		}
 		#endregion
 
-		private void Notifier_VisibleChanged(object sender, EventArgs e)
+		// The window is mapped and painted here, before Show returns, since the caller sleeps next.
+		protected override void SetVisibleCore(bool value)
 		{
-			if (Visible)
+			base.SetVisibleCore(value);
+			if (value)
 			{
 				message.Text = "" + Tag;
-				Application.DoEvents();
+				for (int i = 0; i < 10; i++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(10);
+				}
 				Refresh();
 			}
 		}
