@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
@@ -20,13 +19,19 @@ namespace Sample.Tests
 	/// </summary>
 	static class Ui
 	{
-		static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+		static readonly Control invoker;
 		public static readonly List<string> Messages = new List<string>();
 
+		// The forms' thread runs a message loop, as the program's Main does; tests hand their
+		// work to it.
 		static Ui()
 		{
+			ManualResetEventSlim started = new ManualResetEventSlim();
+			Control control = null;
 			Thread thread = new Thread(() =>
 			{
+				control = new Control();
+				control.CreateControl();
 				System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
 				closer.Tick += (s, e) =>
 				{
@@ -41,14 +46,14 @@ namespace Sample.Tests
 					}
 				};
 				closer.Start();
-				foreach (Action action in queue.GetConsumingEnumerable())
-				{
-					action();
-				}
+				started.Set();
+				Application.Run();
 			});
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.IsBackground = true;
 			thread.Start();
+			started.Wait();
+			invoker = control;
 			Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
 		}
 
@@ -56,7 +61,7 @@ namespace Sample.Tests
 		{
 			Exception error = null;
 			ManualResetEventSlim done = new ManualResetEventSlim();
-			queue.Add(() =>
+			invoker.BeginInvoke((MethodInvoker)(() =>
 			{
 				try { action(); }
 				catch (Exception ex) { error = ex; }
@@ -71,7 +76,7 @@ namespace Sample.Tests
 					}
 					done.Set();
 				}
-			});
+			}));
 			if (!done.Wait(TimeSpan.FromSeconds(90)))
 			{
 				throw new TimeoutException("The forms did not finish");
@@ -124,16 +129,6 @@ namespace Sample.Tests
 		public static ToolStripMenuItem Menu(Form form, string menu, string item)
 		{
 			return (ToolStripMenuItem)((ToolStripMenuItem)form.MainMenuStrip.Items[menu]).DropDownItems[item];
-		}
-
-		public static void Pump(Func<bool> until)
-		{
-			Stopwatch watch = Stopwatch.StartNew();
-			while (!until() && watch.ElapsedMilliseconds < 10000)
-			{
-				Application.DoEvents();
-				Thread.Sleep(20);
-			}
 		}
 	}
 

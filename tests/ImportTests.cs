@@ -35,9 +35,9 @@ namespace Sample.Tests
 					MainForm main = ShowMainFormWithFirstMovie();
 					Ui.When("WebRipper", ripper =>
 					{
+						// The cover is loaded before OK is pressed, as a user waits for it to show.
+						Ui.Get<PictureBox>(ripper, "CoverImage").WaitOnLoad = true;
 						Ui.Activate(ripper);
-						PictureBox cover = Ui.Get<PictureBox>(ripper, "CoverImage");
-						Ui.Pump(() => cover.Image != null);
 						Ui.Get<Button>(ripper, "button2").PerformClick();
 					});
 					GetInfoFromImdb(main);
