@@ -1,4 +1,3 @@
-#!/usr/bin/env python3
 # Stand-in for IMDb's web server, which these machines can't reach: it answers the program's requests on 127.0.0.1 from catalogue.json beside it.
 # The program reaches it through http_proxy=http://127.0.0.1:PORT, so a request's path is the whole URL (http://www.imdb.com/...).
 # It serves the find page, the title page, the plot page and a blank cover, in the layout that the IMDb rules in settings.xml parse; anything else is 404.
