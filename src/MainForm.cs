@@ -53,7 +53,6 @@ namespace Sample
 				MovieTree.Nodes.Add(node);
 				CoverImages.Images.Add(LoadCover(row["Cover"].ToString()));
 				ListViewItem item = new ListViewItem(row["Title"].ToString(), count);
-				item.Tag = row["MovieID"];
 				CoverGrid.Items.Add(item);
 				count++;
 			}

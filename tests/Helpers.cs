@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -67,7 +68,7 @@ namespace Sample.Tests
 				catch (Exception ex) { error = ex; }
 				finally
 				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+					foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
 					{
 						if (form.Visible)
 						{
@@ -87,12 +88,15 @@ namespace Sample.Tests
 			}
 		}
 
-		static IEnumerable<Form> Cast(this FormCollection forms)
+		// Shows the main window as the program starts it, the movie at selected chosen in its tree.
+		public static MainForm ShowMainForm(int selected)
 		{
-			foreach (Form form in forms)
-			{
-				yield return form;
-			}
+			MainForm main = new MainForm();
+			main.Show();
+			TreeView tree = Get<TreeView>(main, "MovieTree");
+			tree.SelectedNode = tree.Nodes[selected];
+			Messages.Clear();
+			return main;
 		}
 
 		// Runs act once a visible form of that class is open, e.g. a dialog that the code shows modally.

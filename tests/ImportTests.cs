@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -9,14 +10,15 @@ namespace Sample.Tests
 	/// <summary>Movie → Get info from IMDb, on the pages of the IMDb stand-in, through the rules of settings.xml.</summary>
 	public class ImportTests
 	{
-		static MainForm ShowMainFormWithFirstMovie()
+		// Title mode finds a list page: WebRipper hands it to IMDBsearchResult, where act runs.
+		static void WhenSearchResultOpens(Action<Form> act)
 		{
-			MainForm main = new MainForm();
-			main.Show();
-			TreeView tree = Ui.Get<TreeView>(main, "MovieTree");
-			tree.SelectedNode = tree.Nodes[0];
-			Ui.Messages.Clear();
-			return main;
+			Ui.When("WebRipper", ripper => Ui.Activate(ripper));
+			Ui.When("IMDBsearchResult", result =>
+			{
+				Ui.Activate(result);
+				act(result);
+			});
 		}
 
 		static void GetInfoFromImdb(MainForm main)
@@ -32,7 +34,7 @@ namespace Sample.Tests
 			{
 				Ui.Run(() =>
 				{
-					MainForm main = ShowMainFormWithFirstMovie();
+					MainForm main = Ui.ShowMainForm(0);
 					Ui.When("WebRipper", ripper =>
 					{
 						// The cover is loaded before OK is pressed, as a user waits for it to show.
@@ -71,11 +73,9 @@ namespace Sample.Tests
 			{
 				Ui.Run(() =>
 				{
-					MainForm main = ShowMainFormWithFirstMovie();
-					Ui.When("WebRipper", ripper => Ui.Activate(ripper));
-					Ui.When("IMDBsearchResult", result =>
+					MainForm main = Ui.ShowMainForm(0);
+					WhenSearchResultOpens(result =>
 					{
-						Ui.Activate(result);
 						ListView list = Ui.Get<ListView>(result, "MovieList");
 						Assert.Equal(new[] { "The Terminator (1984)", "Terminator 2: Judgment Day (1991)" }, list.Items.Cast<ListViewItem>().Select(item => item.Text));
 						Assert.Equal("0103064", list.Items[1].SubItems[1].Text);
@@ -105,12 +105,10 @@ namespace Sample.Tests
 			{
 				Ui.Run(() =>
 				{
-					MainForm main = ShowMainFormWithFirstMovie();
-					Ui.When("WebRipper", ripper => Ui.Activate(ripper));
-					Ui.When("IMDBsearchResult", result =>
+					MainForm main = Ui.ShowMainForm(0);
+					// No title holds "Star": IMDb lists nothing.
+					WhenSearchResultOpens(result =>
 					{
-						// No title holds "Star": IMDb lists nothing.
-						Ui.Activate(result);
 						Assert.Equal("No movies found.", Ui.Messages.Last());
 						// One title is exactly "Alien": IMDb answers with its page instead of a list.
 						Ui.Get<TextBox>(result, "SearchBox").Text = "Alien";

@@ -11,20 +11,6 @@ namespace Sample.Tests
 	/// <summary>The program's jobs, run through its own forms as a user runs them.</summary>
 	public class JobTests
 	{
-		static MainForm ShowMainForm()
-		{
-			MainForm main = new MainForm();
-			main.Show();
-			Ui.Messages.Clear();
-			return main;
-		}
-
-		static void Select(MainForm main, int index)
-		{
-			TreeView tree = Ui.Get<TreeView>(main, "MovieTree");
-			tree.SelectedNode = tree.Nodes[index];
-		}
-
 		[Fact]
 		public void SettingsShowsTheRegistryAndSavesTypedPaths()
 		{
@@ -109,8 +95,7 @@ namespace Sample.Tests
 			{
 				Ui.Run(() =>
 				{
-					MainForm main = ShowMainForm();
-					Select(main, 1);
+					MainForm main = Ui.ShowMainForm(1);
 					Assert.Equal(2, AppVars.selectedMovieID);
 					Assert.Equal("1995", AppVars.selectedMovieYear);
 					Assert.Equal("Heat", AppCore.GrabMovieContent(1));
@@ -134,8 +119,7 @@ namespace Sample.Tests
 			{
 				Ui.Run(() =>
 				{
-					MainForm main = ShowMainForm();
-					Select(main, 1);
+					MainForm main = Ui.ShowMainForm(1);
 					Ui.When("EditMovie", edit =>
 					{
 						Assert.Equal("Heat", Ui.Get<TextBox>(edit, "Title").Text);
@@ -169,8 +153,7 @@ namespace Sample.Tests
 			{
 				Ui.Run(() =>
 				{
-					MainForm main = ShowMainForm();
-					Select(main, 0);
+					MainForm main = Ui.ShowMainForm(0);
 					Ui.When("EditMovie", edit =>
 					{
 						ToolStripMenuItem search = (ToolStripMenuItem)edit.MainMenuStrip.Items["searchOnWebToolStripMenuItem"];
