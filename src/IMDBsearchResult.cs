@@ -20,19 +20,24 @@ namespace Sample
 
         private void IMDBsearchResult_Load(object sender, EventArgs e)
         {
+            started = false;
             searchString = AppVars.selectedMovie;
             SearchBox.Text = searchString;
         }
 
         /// <summary>
-        /// The list is rebuilt every time the form is activated, including on return from Preview
-        /// or WebRipper.
+        /// The list is built on the form's first activation only; on return from Preview, or from
+        /// a message box, it stays as it is. The Search button refills it.
         /// </summary>
         private void IMDBsearchResult_Activated(object sender, EventArgs e)
         {
-            Cursor.Current = Cursors.WaitCursor;
-            FillList();
-            Cursor.Current = Cursors.Default;
+            if (started == false)
+            {
+                started = true;
+                Cursor.Current = Cursors.WaitCursor;
+                FillList();
+                Cursor.Current = Cursors.Default;
+            }
         }
 
         /// <summary>

@@ -110,6 +110,9 @@ namespace Sample.Tests
 					WhenSearchResultOpens(result =>
 					{
 						Assert.Equal("No movies found.", Ui.Messages.Last());
+						// Activated again, as when the message closes or the main window is clicked: the message doesn't come back.
+						Ui.Activate(result);
+						Assert.Single(Ui.Messages, "No movies found.");
 						// One title is exactly "Alien": IMDb answers with its page instead of a list.
 						Ui.Get<TextBox>(result, "SearchBox").Text = "Alien";
 						Ui.Get<Button>(result, "butt_search").PerformClick();
