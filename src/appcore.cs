@@ -207,11 +207,15 @@ namespace Sample
 			string provider = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + databasePath;
 			try
 			{
-				OleDbConnection objConnection = new OleDbConnection(provider);
-				objConnection.Open();
-			
-				OleDbCommand ocmd = new OleDbCommand(query, objConnection);
-				ocmd.ExecuteNonQuery();
+				using( OleDbConnection objConnection = new OleDbConnection(provider) )
+				{
+					objConnection.Open();
+				
+					using( OleDbCommand ocmd = new OleDbCommand(query, objConnection) )
+					{
+						ocmd.ExecuteNonQuery();
+					}
+				}
 			}
 			catch( Exception ex )
 			{
@@ -371,18 +375,20 @@ namespace Sample
 		{
 			string strRegVal = "";
 
-			RegistryKey rkSW = Registry.LocalMachine.OpenSubKey("Software" , true);
-			RegistryKey rkApp = rkSW.OpenSubKey("Dralelor MovieBrowser");
-
-			try
+			// Reading needs no write access, which a user without administrator rights lacks.
+			using( RegistryKey rkSW = Registry.LocalMachine.OpenSubKey("Software") )
+			using( RegistryKey rkApp = rkSW.OpenSubKey("Dralelor MovieBrowser") )
 			{
-				// A missing value makes GetValue return null. ToString then throws, and "" is
-				// returned.
-				strRegVal = rkApp.GetValue(strRegKey).ToString();
-			}
-			catch
-			{
-				// value does not exist
+				try
+				{
+					// A missing value makes GetValue return null. ToString then throws, and "" is
+					// returned.
+					strRegVal = rkApp.GetValue(strRegKey).ToString();
+				}
+				catch
+				{
+					// value does not exist
+				}
 			}
 			
 			return strRegVal;
@@ -392,9 +398,11 @@ namespace Sample
 		public static void WriteRegistry(string KeyName, string Value)
 		{
 			try {
-			RegistryKey myKey = Registry.LocalMachine.OpenSubKey( "Software" , true);
-			RegistryKey rkApp = myKey.CreateSubKey("Dralelor MovieBrowser");
-			rkApp.SetValue (KeyName, Value);
+			using( RegistryKey myKey = Registry.LocalMachine.OpenSubKey( "Software" , true) )
+			using( RegistryKey rkApp = myKey.CreateSubKey("Dralelor MovieBrowser") )
+			{
+				rkApp.SetValue (KeyName, Value);
+			}
 			}
 			catch (Exception ex)
 			{
@@ -452,10 +460,12 @@ namespace Sample
 			Cursor.Current = Cursors.WaitCursor;
 			try
 			{
-				// File.Copy without overwrite throws when the target exists, so the target is
-				// deleted first. Deleting a file that does not exist is not an error.
-				File.Delete( strToPath );
-				File.Copy( strFromPath, strToPath );
+				// The copy overwrites the target, which stays as it was when the copy fails. A file
+				// copied onto itself is left alone: under Mono that copy empties it.
+				if( Path.GetFullPath( strFromPath ) != Path.GetFullPath( strToPath ) )
+				{
+					File.Copy( strFromPath, strToPath, true );
+				}
 			}
 			catch
 			{
@@ -580,6 +590,8 @@ namespace Sample
 				// cleaned text.
 				cleantext = cleantext.Replace("\n", " ");
 				cleantext = cleantext.Replace("</td></tr>", "\r\n" );
+				// A line break tag becomes a space before the tags go, so the words beside it stay apart.
+				cleantext = cleantext.Replace("<br>", " " );
 				// Tags are removed before entities are decoded, so decoded text is never mistaken
 				// for a tag.
 				cleantext = System.Text.RegularExpressions.Regex.Replace(cleantext, @"<(.|\n)*?>", string.Empty); //remove html tags
@@ -587,7 +599,6 @@ namespace Sample
 				cleantext = cleantext.Replace("&amp;", @"&" );
 				cleantext = cleantext.Replace("&quot;", @"'" );
 				cleantext = cleantext.Replace("&nbsp;", " " );
-				cleantext = cleantext.Replace("<br>", " " );
 				cleantext = cleantext.Trim();
 			}
 			catch

@@ -5,7 +5,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-	public class OleDbConnection
+	public class OleDbConnection : IDisposable
 	{
 		internal SqliteConnection connection;
 
@@ -17,6 +17,11 @@ namespace System.Data.OleDb
 		public void Open()
 		{
 			connection.Open();
+		}
+
+		public void Dispose()
+		{
+			connection.Dispose();
 		}
 
 		// "Provider=...;Data Source=C:\db\Movies.mdb" becomes "Data Source=C:/db/Movies.mdb;FailIfMissing=True",
@@ -36,7 +41,7 @@ namespace System.Data.OleDb
 		}
 	}
 
-	public class OleDbCommand
+	public class OleDbCommand : IDisposable
 	{
 		SqliteCommand command;
 
@@ -48,6 +53,11 @@ namespace System.Data.OleDb
 		public int ExecuteNonQuery()
 		{
 			return command.ExecuteNonQuery();
+		}
+
+		public void Dispose()
+		{
+			command.Dispose();
 		}
 	}
 
@@ -67,7 +77,9 @@ namespace System.Data.OleDb
 			using (SqliteConnection connection = new SqliteConnection(OleDbConnection.ToSqlite(connectionString)))
 			{
 				connection.Open();
-				using (SqliteDataAdapter adapter = new SqliteDataAdapter(query, connection))
+				// The adapter leaves its command to its caller, and an undisposed command keeps the file open.
+				using (SqliteCommand command = new SqliteCommand(query, connection))
+				using (SqliteDataAdapter adapter = new SqliteDataAdapter(command))
 				{
 					return adapter.Fill(dataSet, srcTable);
 				}

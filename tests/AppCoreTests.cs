@@ -1,5 +1,7 @@
 using System.Collections;
 using System.Data;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Sample.Tests
@@ -62,6 +64,28 @@ namespace Sample.Tests
 			Assert.Equal("IMDb", AppCore.GetSearchMenuItem(1));
 			Assert.Equal("", AppCore.GetSearchMenuItem(2));
 			Assert.Equal("", AppCore.GetSearchMenuItem(0));
+		}
+
+		[Fact]
+		public void CopyFileLeavesTheTargetAsItWasWhenTheCopyCantBeMade()
+		{
+			string target = Path.GetTempFileName();
+			File.WriteAllText(target, "cover");
+			try
+			{
+				Ui.Run(() =>
+				{
+					Ui.Messages.Clear();
+					AppCore.CopyFile(target + ".missing", target);
+					Assert.StartsWith("Could not copy file.", Ui.Messages.Single());
+					AppCore.CopyFile(target, target);
+				});
+				Assert.Equal("cover", File.ReadAllText(target));
+			}
+			finally
+			{
+				File.Delete(target);
+			}
 		}
 	}
 }

@@ -176,12 +176,14 @@ namespace Sample.Tests
 			using (SqliteConnection connection = new SqliteConnection("Data Source=" + Database))
 			{
 				connection.Open();
-				SqliteCommand command = new SqliteCommand(sql, connection);
-				for (int i = 0; i < namesAndValues.Length; i += 2)
+				using (SqliteCommand command = new SqliteCommand(sql, connection))
 				{
-					command.Parameters.AddWithValue(namesAndValues[i], namesAndValues[i + 1]);
+					for (int i = 0; i < namesAndValues.Length; i += 2)
+					{
+						command.Parameters.AddWithValue(namesAndValues[i], namesAndValues[i + 1]);
+					}
+					command.ExecuteNonQuery();
 				}
-				command.ExecuteNonQuery();
 			}
 		}
 
