@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Sample
@@ -792,12 +793,14 @@ namespace Sample
 			dvdcovername = (dvdcovername.Replace("/", ""));
 			dvdcovername = (dvdcovername.Replace("\\", ""));
 			dvdcovername = (dvdcovername.Replace(":", ""));
+			dvdcovername = Regex.Replace(dvdcovername, "[*?\"<>|]", "");
 
 			string sSQL;
 
 			sSQL = "UPDATE " + AppVars.currentDatabaseTable + " SET ";
 			sSQL = sSQL + "Title='" + AppCore.MakeSQLsafe(Title_Renamed) + "', ";
-			sSQL = sSQL + "OriginalTitle='" + AppCore.MakeSQLsafe(Title.Text) + "', ";
+			// The original title is kept as it was read; only the title itself is edited here.
+			sSQL = sSQL + "OriginalTitle='" + AppCore.MakeSQLsafe(AppCore.GrabMovieContent(2)) + "', ";
 			sSQL = sSQL + "[Year]='" + AppCore.MakeSQLsafe(Year.Text) + "', ";
 			sSQL = sSQL + "Rating='" + AppCore.MakeSQLsafe(Rating.Text) + "', ";
 			sSQL = sSQL + "Plot='" + AppCore.MakeSQLsafe(Plot.Text) + "', ";
@@ -805,28 +808,44 @@ namespace Sample
 			sSQL = sSQL + "Genre='" + AppCore.MakeSQLsafe(Genre.Text) + "', ";
 			sSQL = sSQL + "Director='" + AppCore.MakeSQLsafe(Director.Text) + "', ";
 			// The stored cover name follows the same title-and-ID pattern, keeping the extension
-			// found in the chosen path. If the path has none of .jpg, .gif or .png, the Cover
-			// column is left out of the UPDATE and localcoverpath stays empty.
+			// found in the chosen path in upper or lower case. If the path has none of .jpg, .gif
+			// or .png, localcoverpath stays empty and the image can't be written.
 			if (coverpath != "")
 			{
+				string sqlWithoutCover = sSQL;
 				string filename = Title_Renamed + "_" + movieid;
 				filename = filename.Replace("/", "");
 				filename = filename.Replace("\\", "");
 				filename = filename.Replace(":", "");
-				if (coverpath.Contains(".jpg"))
+				filename = Regex.Replace(filename, "[*?\"<>|]", "");
+				if (coverpath.ToLower().Contains(".jpg"))
 				{
 					sSQL = sSQL + "Cover='" + AppCore.MakeSQLsafe(filename + ".jpg") + "', ";
 					localcoverpath = AppVars.coversPath + filename + ".jpg";
 				}
-				if (coverpath.Contains(".gif"))
+				if (coverpath.ToLower().Contains(".gif"))
 				{
 					sSQL = sSQL + "Cover='" + AppCore.MakeSQLsafe(filename) + ".gif', ";
 					localcoverpath = AppVars.coversPath + filename + ".gif";
 				}
-				if (coverpath.Contains(".png"))
+				if (coverpath.ToLower().Contains(".png"))
 				{
 					sSQL = sSQL + "Cover='" + AppCore.MakeSQLsafe(filename) + ".png', ";
 					localcoverpath = AppVars.coversPath + filename + ".png";
+				}
+				// The row names the new file only once the image is written; else it keeps its
+				// cover. No image is loaded when the movie has none.
+				try
+				{
+					Cover.Image.Save(localcoverpath);
+				}
+				catch (Exception ex)
+				{
+					sSQL = sqlWithoutCover;
+					if (Cover.Image != null)
+					{
+						AppCore.ShowMsg("Could not save the cover image " + coverpath + "\n\nDetails:\n" + ex.Message);
+					}
 				}
 			}
 			else
@@ -834,7 +853,18 @@ namespace Sample
 				sSQL += "Cover='', ";
 			}
 
-			sSQL = sSQL + "FullDVDcover='" + AppCore.MakeSQLsafe(dvdcovername) + "', ";
+			try
+			{
+				fullDVDcover.Image.Save(AppVars.fulldvdcoversPath + dvdcovername);
+				sSQL = sSQL + "FullDVDcover='" + AppCore.MakeSQLsafe(dvdcovername) + "', ";
+			}
+			catch (Exception ex)
+			{
+				if (fullDVDcover.Image != null)
+				{
+					AppCore.ShowMsg("Could not save the DVD cover image " + dvdcoverpath + "\n\nDetails:\n" + ex.Message);
+				}
+			}
 			sSQL = sSQL + "Comments='" + AppCore.MakeSQLsafe(Comment.Text) + "', ";
 			// Joins the lines back with " | ", the separator LoadMovieDetails splits on. Lines also
 			// splits the "\n" that Mono's text box inserts for Enter.
@@ -849,22 +879,6 @@ namespace Sample
 			sSQL = sSQL + " WHERE MovieID=" + movieid + " ;";
 			AppCore.ExecuteDatabaseQuery(AppVars.databasePath, sSQL);
 			AppVars.selectedMovie = Title_Renamed;
-			// The image writes run after the UPDATE, so the row already names the new files
-			// whatever happens here.
-			try
-			{
-				Cover.Image.Save(localcoverpath);
-			}
-			catch
-			{
-			}
-			try
-			{
-				fullDVDcover.Image.Save(AppVars.fulldvdcoversPath + dvdcovername);
-			}
-			catch
-			{
-			}
 		}
 
 		private void closeToolStripMenuItem_Click(System.Object sender, System.EventArgs e)

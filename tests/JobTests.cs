@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -59,6 +61,8 @@ namespace Sample.Tests
 					Assert.Equal("1993", movie[6]);
 					Assert.Equal("195 min", movie[7]);
 					Assert.Equal("List_1.jpg", movie[17]);
+					// The update's connection is closed: no file handle of this process is left on the database.
+					Assert.DoesNotContain(collection.Database, new DirectoryInfo("/proc/self/fd").GetFiles().Select(fd => Mono.Unix.UnixPath.TryReadLink(fd.FullName)));
 					ArrayList other = AppCore.GetMovieContent(2);
 					Assert.Equal("Heat", other[1]);
 					Assert.Equal("1995", other[6]);
@@ -117,6 +121,9 @@ namespace Sample.Tests
 		{
 			using (Collection collection = new Collection("Alien", "1979", "Heat", "1995"))
 			{
+				collection.Execute("UPDATE Movies SET OriginalTitle='Heat' WHERE MovieID=2");
+				string chosenCover = Path.Combine(collection.Folder, "Chosen.PNG");
+				new Bitmap(4, 4).Save(chosenCover, ImageFormat.Png);
 				Ui.Run(() =>
 				{
 					MainForm main = Ui.ShowMainForm(1);
@@ -125,22 +132,45 @@ namespace Sample.Tests
 						Assert.Equal("Heat", Ui.Get<TextBox>(edit, "Title").Text);
 						Assert.Equal("Actor One\r\nActor Two", Ui.Get<TextBox>(edit, "Actors").Text);
 						Assert.Equal("Color", Ui.Get<TextBox>(edit, "Color").Text);
-						Ui.Get<TextBox>(edit, "Title").Text = "Heat (Director's cut)";
+						Ui.Get<TextBox>(edit, "Title").Text = "Heat (Director's cut?)";
 						Ui.Get<TextBox>(edit, "Year").Text = "1996";
 						// Enter in a text box types "\n" under Mono.
 						Ui.Get<TextBox>(edit, "Actors").Text = "Al Pacino\r\nRobert De Niro\nVal Kilmer";
+						// A cover chosen with an upper-case extension, as the cover button sets it.
+						Ui.Get<PictureBox>(edit, "Cover").WaitOnLoad = true;
+						Ui.Get<PictureBox>(edit, "Cover").ImageLocation = chosenCover;
 						Ui.Get<Button>(edit, "butt_ok").PerformClick();
 					});
 					Ui.Menu(main, "movieToolStripMenuItem", "editToolStripMenuItem").PerformClick();
 
 					DataRow movie = collection.Movie(2);
-					Assert.Equal("Heat (Director's cut)", movie["Title"]);
+					Assert.Equal("Heat (Director's cut?)", movie["Title"]);
+					Assert.Equal("Heat", movie["OriginalTitle"]);
 					Assert.Equal("1996", movie["Year"]);
 					Assert.Equal("Al Pacino | Robert De Niro | Val Kilmer", movie["Actors"]);
 					Assert.Equal("1", movie["Color"]);
-					Assert.Equal("Heat (Director's cut)", Ui.Get<TreeView>(main, "MovieTree").SelectedNode.Text);
-					Assert.Equal("Heat (Director's cut)", Ui.Get<ListView>(main, "CoverGrid").Items[1].Text);
+					// The cover's file name leaves out what a file name can't hold; no DVD cover was loaded, so none is named.
+					Assert.Equal("Heat (Director's cut)_2.png", movie["Cover"]);
+					Assert.True(File.Exists(collection.Covers + "Heat (Director's cut)_2.png"));
+					Assert.Equal(DBNull.Value, movie["FullDVDcover"]);
+					Assert.Empty(Ui.Messages);
+					Assert.Equal("Heat (Director's cut?)", Ui.Get<TreeView>(main, "MovieTree").SelectedNode.Text);
+					Assert.Equal("Heat (Director's cut?)", Ui.Get<ListView>(main, "CoverGrid").Items[1].Text);
 					Assert.True(main.Enabled);
+
+					// A cover that can't be written is reported, and the row keeps the cover it had.
+					AppVars.coversPath = collection.Folder + "/missing/";
+					Ui.When("EditMovie", edit =>
+					{
+						Ui.Get<PictureBox>(edit, "Cover").WaitOnLoad = true;
+						Ui.Get<PictureBox>(edit, "Cover").ImageLocation = chosenCover;
+						Ui.Get<TextBox>(edit, "Title").Text = "Heat";
+						Ui.Get<Button>(edit, "butt_ok").PerformClick();
+					});
+					Ui.Menu(main, "movieToolStripMenuItem", "editToolStripMenuItem").PerformClick();
+					Assert.StartsWith("Could not save the cover image " + chosenCover, Ui.Messages.Single());
+					Assert.Equal("Heat", collection.Movie(2)["Title"]);
+					Assert.Equal("Heat (Director's cut)_2.png", collection.Movie(2)["Cover"]);
 				});
 			}
 		}
