@@ -125,7 +125,7 @@ namespace Sample
         /// <summary>
         /// Returns the text strictly between the first match of start and end, searched lazily from
         /// the first occurrence of find. When find is "" the search begins at the start of the
-        /// page. It returns "" when there is no match. start and end are regex patterns, so their
+        /// page. It returns "" when find is given but absent, or when there is no match. start and end are regex patterns, so their
         /// lengths are assumed to equal the matched text's length when they are cut off.
         /// </summary>
         string FindContent(string webPage, string find, string start, string end)
@@ -140,6 +140,10 @@ namespace Sample
                 if (posCut > -1)
                 {
                     webPage = webPage.Remove(0, posCut);
+                }
+                else
+                {
+                    webPage = "";
                 }
             }
             Regex regex = new Regex(start + "((.|\n)*?)" + end, RegexOptions.IgnoreCase);
@@ -163,14 +167,14 @@ namespace Sample
             string parsedString = "";
             parsedString = text.Replace("\n", " ");
             parsedString = parsedString.Replace("</td></tr>", "\r\n");
-            // Tags are removed only after "</td></tr>" has been turned into a line break, so row
-            // ends survive as newlines.
+            parsedString = parsedString.Replace("<br>", " ");
+            // Tags are removed only after "</td></tr>" and "<br>" have been turned into a line
+            // break and a space, so row ends survive as newlines and words stay apart.
             parsedString = Regex.Replace(parsedString, "<(.|\\n)*?>", string.Empty);
             parsedString = parsedString.Replace("&#34;", "'");
             parsedString = parsedString.Replace("&amp;", "&");
             parsedString = parsedString.Replace("&quot;", "'");
-            parsedString = parsedString.Replace("&nbsp;", "'");
-            parsedString = parsedString.Replace("<br>", " ");
+            parsedString = parsedString.Replace("&nbsp;", " ");
             parsedString = parsedString.Trim();
             return parsedString;
         }
@@ -232,11 +236,20 @@ namespace Sample
             Cursor.Current = Cursors.WaitCursor;
             string webPage = "";
             StreamReader reader = null;
-            WebRequest webReq = WebRequest.Create(url);
-            WebResponse webRes = webReq.GetResponse();
-            reader = new StreamReader(webRes.GetResponseStream());
-            webPage = reader.ReadToEnd();
-            reader.Close();
+            try
+            {
+                WebRequest webReq = WebRequest.Create(url);
+                using (WebResponse webRes = webReq.GetResponse())
+                {
+                    reader = new StreamReader(webRes.GetResponseStream());
+                    webPage = reader.ReadToEnd();
+                    reader.Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                AppCore.ShowMsg("Error receiving webpage.\n\nDetails:\n" + ex.Message);
+            }
             Cursor.Current = Cursors.Default;
             return webPage;
         }

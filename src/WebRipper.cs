@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace Sample
@@ -47,7 +48,7 @@ namespace Sample
 
             if (searchMode == "title")
             {
-                weburl = @"http://www.imdb.com/find?q=" + movieName + @";s=all";
+                weburl = @"http://www.imdb.com/find?q=" + Uri.EscapeDataString(movieName) + @";s=all";
             }
 
             if (searchMode == "url")
@@ -57,8 +58,12 @@ namespace Sample
 
             Cursor.Current = Cursors.WaitCursor;
             Application.DoEvents();
-            string webText = "" + this.LoadWebPage(weburl);
+            string webText = this.LoadWebPage(weburl);
             Application.DoEvents();
+            if (webText == null)
+            {
+                return;
+            }
 
             if (webText.IndexOf("<title>IMDb  Search</title>") > 0)
             {
@@ -142,6 +147,7 @@ namespace Sample
                 if (movieID == "")
                 {
                     AppCore.ShowMsg("Server response did not contain moviedetails.");
+                    return;
                 }
                 else
                 {
@@ -161,6 +167,10 @@ namespace Sample
 
             //Getting Plot
             string webPage_Plot = LoadWebPage(PlotUrl);
+            if (webPage_Plot == null)
+            {
+                return;
+            }
 
             //Temp variables
             string temp1 = "";
@@ -221,6 +231,7 @@ namespace Sample
             Cursor.Current = Cursors.Default;
         }
 
+        // Returns null when the page could not be loaded: the form is then hidden and its work ends.
         private string LoadWebPage(string url)
         {
             string webText = "";
@@ -230,15 +241,18 @@ namespace Sample
             {
                 WebRequest wr = WebRequest.Create(url);
                 Application.DoEvents();
-                WebResponse response = wr.GetResponse();
-                Status.Text = "Reading page...";
-                Application.DoEvents();
-                sr = new StreamReader(response.GetResponseStream());
-                webText = sr.ReadToEnd();
-                sr.Close();
+                using (WebResponse response = wr.GetResponse())
+                {
+                    Status.Text = "Reading page...";
+                    Application.DoEvents();
+                    sr = new StreamReader(response.GetResponseStream());
+                    webText = sr.ReadToEnd();
+                    sr.Close();
+                }
             }
             catch (Exception ex)
             {
+                webText = null;
                 finished = true;
                 base.Hide();
                 AppCore.ShowMsg("Error receiving webpage.\n\nDetails:\n" + ex.Message);
@@ -276,6 +290,7 @@ namespace Sample
             cFileImageA = cFileImageA.Replace("/", "");
             cFileImageA = cFileImageA.Replace("\\", "");
             cFileImageA = cFileImageA.Replace(":", "");
+            cFileImageA = Regex.Replace(cFileImageA, "[*?\"<>|]", "");
 
             cFileImage = AppVars.coversPath + cFileImageA;
 
@@ -311,10 +326,12 @@ namespace Sample
 
             if (Web_cover.Text != "")
             {
+                string strQueryWithoutCover = strQuery;
                 string cFileImageBuffer = AppCore.MakeSQLsafe(Web_title.Text + "_" + AppVars.selectedMovieID.ToString());
                 cFileImageBuffer = cFileImageBuffer.Replace("/", "");
                 cFileImageBuffer = cFileImageBuffer.Replace("\\", "");
                 cFileImageBuffer = cFileImageBuffer.Replace(":", "");
+                cFileImageBuffer = Regex.Replace(cFileImageBuffer, "[*?\"<>|]", "");
 
                 if (Web_cover.Text.Contains(".jpg"))
                 {
@@ -330,6 +347,21 @@ namespace Sample
                 {
                     strQuery = strQuery + "Cover='" + cFileImageBuffer + ".png', ";
                 }
+
+                // The row names the cover only once it is written; else it keeps its cover. No
+                // image is there while the cover is still loading or failed to load.
+                try
+                {
+                    this.CoverImage.Image.Save(cFileImage);
+                }
+                catch (Exception ex)
+                {
+                    strQuery = strQueryWithoutCover;
+                    if (this.CoverImage.Image != null)
+                    {
+                        AppCore.ShowMsg("Could not save the cover image " + Web_cover.Text + "\n\nDetails:\n" + ex.Message);
+                    }
+                }
             }
             else
             {
@@ -341,13 +373,6 @@ namespace Sample
             strQuery = strQuery + " WHERE MovieID=" + AppVars.selectedMovieID.ToString() + " ;";
             AppCore.ExecuteDatabaseQuery(AppVars.databasePath, strQuery);
             AppVars.selectedMovie = Web_title.Text;
-
-            try
-            {
-                this.CoverImage.Image.Save(cFileImage);
-            }
-            catch { }
-            
 
             finished = false;
             Cursor.Current = Cursors.Default;

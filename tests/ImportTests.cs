@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -121,6 +123,39 @@ namespace Sample.Tests
 					});
 					GetInfoFromImdb(main);
 					Assert.Equal("Star", collection.Movie(1)["Title"]);
+				});
+			}
+		}
+
+		[Fact]
+		public void AnUnreachableImdbEndsASearchOrAnImportInItsErrorMessage()
+		{
+			using (Collection collection = new Collection("Terminator", "1984"))
+			using (new ImdbStandIn())
+			{
+				TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+				probe.Start();
+				string nothingListens = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+				probe.Stop();
+				Ui.Run(() =>
+				{
+					MainForm main = Ui.ShowMainForm(0);
+					WhenSearchResultOpens(result =>
+					{
+						WebRequest.DefaultWebProxy = new WebProxy(nothingListens);
+						Ui.Get<Button>(result, "butt_search").PerformClick();
+						Assert.StartsWith("Error receiving webpage.", Ui.Messages.First());
+						Ui.Get<Button>(result, "Butt_cancel").PerformClick();
+					});
+					GetInfoFromImdb(main);
+
+					// The title search fails: the import ends there, with no further request or message.
+					Ui.Messages.Clear();
+					Ui.When("WebRipper", ripper => Ui.Activate(ripper));
+					GetInfoFromImdb(main);
+					Assert.StartsWith("Error receiving webpage.", Ui.Messages.Single());
+					Assert.Equal("Terminator", collection.Movie(1)["Title"]);
+					Assert.True(main.Enabled);
 				});
 			}
 		}
