@@ -125,8 +125,9 @@ namespace Sample
         /// <summary>
         /// Returns the text strictly between the first match of start and end, searched lazily from
         /// the first occurrence of find. When find is "" the search begins at the start of the
-        /// page. It returns "" when find is given but absent, or when there is no match. start and end are regex patterns, so their
-        /// lengths are assumed to equal the matched text's length when they are cut off.
+        /// page. It returns "" when find is given but absent, or when there is no match. start and
+        /// end are regex patterns, so their lengths are assumed to equal the matched text's length
+        /// when they are cut off.
         /// </summary>
         string FindContent(string webPage, string find, string start, string end)
         {

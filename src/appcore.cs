@@ -210,7 +210,7 @@ namespace Sample
 				using( OleDbConnection objConnection = new OleDbConnection(provider) )
 				{
 					objConnection.Open();
-				
+
 					using( OleDbCommand ocmd = new OleDbCommand(query, objConnection) )
 					{
 						ocmd.ExecuteNonQuery();
