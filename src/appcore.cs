@@ -542,9 +542,9 @@ namespace Sample
 			if( found || find == "" )
 			{
 				// The lazy match takes the shortest text between the first start and the next end.
-				Regex behindScene = new Regex(start + @"((.|\n)*?)" + end, RegexOptions.IgnoreCase);
-				Match behindScr = behindScene.Match(webPage);
-				moviePage = behindScr.Value;
+				Regex outlineRegex = new Regex(start + @"((.|\n)*?)" + end, RegexOptions.IgnoreCase);
+				Match outlineMatch = outlineRegex.Match(webPage);
+				moviePage = outlineMatch.Value;
 				if( moviePage != "")
 				{
 					moviePage = moviePage.Remove(0, start.Length );
@@ -614,9 +614,9 @@ namespace Sample
 
 			// Only the first &#...; sequence found is taken, then every occurrence of that same
 			// sequence is removed. Other codes stay.
-			Regex behindScene = new Regex(@"&#((.|\n)*?);", RegexOptions.IgnoreCase);  //behindScene starts with &# and ends with ;
-			Match behindScr = behindScene.Match(text);
-			altCode = behindScr.Value;
+			Regex altCodeRegex = new Regex(@"&#((.|\n)*?);", RegexOptions.IgnoreCase);  //altCodeRegex starts with &# and ends with ;
+			Match altCodeMatch = altCodeRegex.Match(text);
+			altCode = altCodeMatch.Value;
 			if( altCode != "")
 			{
 				cleantext = cleantext.Replace(altCode, "");
