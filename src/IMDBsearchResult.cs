@@ -52,19 +52,17 @@ namespace Sample
             string Movie = "";
             string MovieNum = "";
             string MovieUrl = "";
-            string isMovie = "";
+            string movieEntry = "";
             string webPage = AppVars.webPage;
             int posCut = 0;
             int count = 0;
             do
             {
-                isMovie = "";
-
-                isMovie = FindContent(webPage, "<a href=\"/title", "/", "</li>");
-                if (isMovie != "")
+                movieEntry = FindContent(webPage, "<a href=\"/title", "/", "</li>");
+                if (movieEntry != "")
                 {
                     count++;
-                    Movie = StripHTML(isMovie);
+                    Movie = StripHTML(movieEntry);
                     // StripHTML has already removed the tags, so this drops any text up to and
                     // including the first remaining '>'.
                     posCut = Movie.IndexOf(">");
@@ -75,13 +73,12 @@ namespace Sample
                    
                     // The id is the text between "tt" and the next "/". For example, "/tt0133093/"
                     // gives "0133093", and the leading zeros are kept in the URL.
-                    MovieNum = FindContent(isMovie, "", "tt", "/");
+                    MovieNum = FindContent(movieEntry, "", "tt", "/");
                     try
                     {
-                        int tmp;
                         // This is only a numeric check. Anything that doesn't parse, including a
                         // value too large for Int32, clears MovieNum so the row is left out.
-                        tmp = System.Convert.ToInt32(MovieNum);
+                        System.Convert.ToInt32(MovieNum);
                     }
                     catch
                     {
@@ -97,19 +94,18 @@ namespace Sample
                         displayMovie.SubItems.Add(MovieNum);
                         displayMovie.SubItems.Add(MovieUrl);
                     }
-                    posCut = 0;
                     // This trims the page past the block it just consumed so the next pass finds
                     // the following title. If the block isn't found, nothing is removed and the
                     // loop would match the same block again.
-                    posCut = webPage.IndexOf(isMovie);
+                    posCut = webPage.IndexOf(movieEntry);
                     if (posCut > -1)
                     {
-                        webPage = webPage.Remove(0, posCut + isMovie.Length);
+                        webPage = webPage.Remove(0, posCut + movieEntry.Length);
                     }
 
                 }
             }
-            while (isMovie != "");
+            while (movieEntry != "");
             Cursor.Current = Cursors.Default;
             if (count == 0) 
             {
@@ -157,7 +153,7 @@ namespace Sample
             if (Movie != "")
             {
                 Movie = Movie.Remove(0, start.Length);
-                Movie = Movie.Remove(Movie.Length - (end.Length));
+                Movie = Movie.Remove(Movie.Length - end.Length);
             }
             Cursor.Current = Cursors.Default;
             return Movie;
@@ -216,9 +212,8 @@ namespace Sample
 
         void SearchForMovie(string movieName)
         {
-            string webPage = "";
-            webPage = "http://www.imdb.com/find?q=" + Uri.EscapeDataString(movieName) + ";s=all";  
-            string searchPage = LoadWebPage(webPage);
+            string url = "http://www.imdb.com/find?q=" + Uri.EscapeDataString(movieName) + ";s=all";
+            string searchPage = LoadWebPage(url);
             // The result is accepted only when the page title is found past index 0. A page that
             // starts with that text is treated as no result.
             if (searchPage.IndexOf("<title>IMDb  Search</title>") > 0)
@@ -264,7 +259,7 @@ namespace Sample
                 winPreview.Tag = url;
                 winPreview.ShowDialog();
             }
-            catch { ;}
+            catch { }
         }
 
     }
