@@ -69,9 +69,9 @@ namespace Sample
             {
                 finished = true;
                 AppVars.webPage = webText;
-                IMDBsearchResult IMDB = new IMDBsearchResult();
+                IMDBsearchResult searchResult = new IMDBsearchResult();
                 base.Hide();
-                IMDB.ShowDialog();
+                searchResult.ShowDialog();
             }
             else
             {
@@ -172,8 +172,7 @@ namespace Sample
                 return;
             }
 
-            //Temp variables
-            string temp1 = "";
+            string coverUrl = "";
 
             //Fill Details from PlotPage
             Web_plot.Text = AppCore.FindContent(webPage_Plot, strBuffer_PlotSearch, strBuffer_PlotOutlineLeft, strBuffer_PlotOutlineRight, strBuffer_RemovalList);
@@ -205,10 +204,10 @@ namespace Sample
             }
 
             Web_year.Text = AppCore.FindContent(webPage, strBuffer_YearSearch, strBuffer_YearOutlineLeft, strBuffer_YearOutlineRight, strBuffer_RemovalList);
-            temp1 = AppCore.FindContent(webPage, strBuffer_CoverSearch, strBuffer_CoverOutlineLeft, strBuffer_CoverOutlineRight, strBuffer_RemovalList);
-            if (temp1.Contains(strBuffer_CoverVerification))
+            coverUrl = AppCore.FindContent(webPage, strBuffer_CoverSearch, strBuffer_CoverOutlineLeft, strBuffer_CoverOutlineRight, strBuffer_RemovalList);
+            if (coverUrl.Contains(strBuffer_CoverVerification))
             {
-                Web_cover.Text = temp1;
+                Web_cover.Text = coverUrl;
                 CoverImage.ImageLocation = Web_cover.Text;
             }
 
@@ -272,7 +271,7 @@ namespace Sample
             this.UpdateIMDBdata();
             Thread.Sleep(500);
             this.Hide();
-            MainForm.Instance.SetSelectedNodeText(AppVars.selectedMovie.ToString());
+            MainForm.Instance.SetSelectedNodeText(AppVars.selectedMovie);
             MainForm.Instance.ShowMovie();
             MainForm.Instance.UpdateGridSelection();
         }
@@ -283,30 +282,30 @@ namespace Sample
             // Save Info from IMDB
             ///////////////////////////////////////////////////////////////
             Cursor.Current = Cursors.WaitCursor;
-            string cFileImage = "";
-            string cFileImageA = "";
+            string coverFilePath = "";
+            string coverFileName = "";
 
-            cFileImageA = Web_title.Text + "_" + AppVars.selectedMovieID.ToString();
-            cFileImageA = cFileImageA.Replace("/", "");
-            cFileImageA = cFileImageA.Replace("\\", "");
-            cFileImageA = cFileImageA.Replace(":", "");
-            cFileImageA = Regex.Replace(cFileImageA, "[*?\"<>|]", "");
+            coverFileName = Web_title.Text + "_" + AppVars.selectedMovieID.ToString();
+            coverFileName = coverFileName.Replace("/", "");
+            coverFileName = coverFileName.Replace("\\", "");
+            coverFileName = coverFileName.Replace(":", "");
+            coverFileName = Regex.Replace(coverFileName, "[*?\"<>|]", "");
 
-            cFileImage = AppVars.coversPath + cFileImageA;
+            coverFilePath = AppVars.coversPath + coverFileName;
 
             if (Web_cover.Text.Contains(".jpg"))
             {
-                cFileImage += ".jpg";
+                coverFilePath += ".jpg";
             }
 
             if (Web_cover.Text.Contains(".gif"))
             {
-                cFileImage += ".gif";
+                coverFilePath += ".gif";
             }
 
             if (Web_cover.Text.Contains(".png"))
             {
-                cFileImage += ".png";
+                coverFilePath += ".png";
             }
 
             string strQuery;
@@ -327,32 +326,32 @@ namespace Sample
             if (Web_cover.Text != "")
             {
                 string strQueryWithoutCover = strQuery;
-                string cFileImageBuffer = AppCore.MakeSQLsafe(Web_title.Text + "_" + AppVars.selectedMovieID.ToString());
-                cFileImageBuffer = cFileImageBuffer.Replace("/", "");
-                cFileImageBuffer = cFileImageBuffer.Replace("\\", "");
-                cFileImageBuffer = cFileImageBuffer.Replace(":", "");
-                cFileImageBuffer = Regex.Replace(cFileImageBuffer, "[*?\"<>|]", "");
+                string coverFileNameSql = AppCore.MakeSQLsafe(Web_title.Text + "_" + AppVars.selectedMovieID.ToString());
+                coverFileNameSql = coverFileNameSql.Replace("/", "");
+                coverFileNameSql = coverFileNameSql.Replace("\\", "");
+                coverFileNameSql = coverFileNameSql.Replace(":", "");
+                coverFileNameSql = Regex.Replace(coverFileNameSql, "[*?\"<>|]", "");
 
                 if (Web_cover.Text.Contains(".jpg"))
                 {
-                    strQuery = strQuery + "Cover='" + cFileImageBuffer + ".jpg', ";
+                    strQuery = strQuery + "Cover='" + coverFileNameSql + ".jpg', ";
                 }
 
                 if (Web_cover.Text.Contains(".gif"))
                 {
-                    strQuery = strQuery + "Cover='" + cFileImageBuffer + ".gif', ";
+                    strQuery = strQuery + "Cover='" + coverFileNameSql + ".gif', ";
                 }
 
                 if (Web_cover.Text.Contains(".png"))
                 {
-                    strQuery = strQuery + "Cover='" + cFileImageBuffer + ".png', ";
+                    strQuery = strQuery + "Cover='" + coverFileNameSql + ".png', ";
                 }
 
                 // The row names the cover only once it is written; else it keeps its cover. No
                 // image is there while the cover is still loading or failed to load.
                 try
                 {
-                    this.CoverImage.Image.Save(cFileImage);
+                    this.CoverImage.Image.Save(coverFilePath);
                 }
                 catch (Exception ex)
                 {
