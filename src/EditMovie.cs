@@ -742,7 +742,7 @@ namespace Sample
 			Language.Text = AppCore.GrabMovieContent(15);
 			// The database keeps colour as "1"; it is shown as "Color" here and turned back into
 			// "1" on save.
-			Color.Text = (AppCore.GrabMovieContent(16).Replace("1", "Color"));
+			Color.Text = AppCore.GrabMovieContent(16).Replace("1", "Color");
 			strFullDVDcover = AppCore.GrabMovieContent(17);
 			// The database holds only file names, and the folder comes from AppVars. SaveData
 			// writes to the same folders, so a saved image is found here next time.
@@ -782,23 +782,23 @@ namespace Sample
 		private void SaveData()
 		{
 			string movieid = AppVars.selectedMovieID.ToString();
-			string Title_Renamed = Title.Text;
+			string newTitle = Title.Text;
 			string coverpath = Cover.ImageLocation;
 			string localcoverpath = "";
 			string dvdcoverpath = fullDVDcover.ImageLocation;
 			// The DVD cover file name is the title plus the movie ID, without characters that
 			// cannot appear in a file name. For example, "Alien: Extended" with ID 42 gives "Alien
 			// Extended_42.jpg".
-			string dvdcovername = (Title_Renamed + "_" + movieid + ".jpg");
-			dvdcovername = (dvdcovername.Replace("/", ""));
-			dvdcovername = (dvdcovername.Replace("\\", ""));
-			dvdcovername = (dvdcovername.Replace(":", ""));
+			string dvdcovername = newTitle + "_" + movieid + ".jpg";
+			dvdcovername = dvdcovername.Replace("/", "");
+			dvdcovername = dvdcovername.Replace("\\", "");
+			dvdcovername = dvdcovername.Replace(":", "");
 			dvdcovername = Regex.Replace(dvdcovername, "[*?\"<>|]", "");
 
 			string sSQL;
 
 			sSQL = "UPDATE " + AppVars.currentDatabaseTable + " SET ";
-			sSQL = sSQL + "Title='" + AppCore.MakeSQLsafe(Title_Renamed) + "', ";
+			sSQL = sSQL + "Title='" + AppCore.MakeSQLsafe(newTitle) + "', ";
 			// The original title is kept as it was read; only the title itself is edited here.
 			sSQL = sSQL + "OriginalTitle='" + AppCore.MakeSQLsafe(AppCore.GrabMovieContent(2)) + "', ";
 			sSQL = sSQL + "[Year]='" + AppCore.MakeSQLsafe(Year.Text) + "', ";
@@ -813,7 +813,7 @@ namespace Sample
 			if (coverpath != "")
 			{
 				string sqlWithoutCover = sSQL;
-				string filename = Title_Renamed + "_" + movieid;
+				string filename = newTitle + "_" + movieid;
 				filename = filename.Replace("/", "");
 				filename = filename.Replace("\\", "");
 				filename = filename.Replace(":", "");
@@ -878,7 +878,7 @@ namespace Sample
 			// movieid comes from a number, so it is written without quotes.
 			sSQL = sSQL + " WHERE MovieID=" + movieid + " ;";
 			AppCore.ExecuteDatabaseQuery(AppVars.databasePath, sSQL);
-			AppVars.selectedMovie = Title_Renamed;
+			AppVars.selectedMovie = newTitle;
 		}
 
 		private void closeToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
