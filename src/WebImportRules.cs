@@ -32,16 +32,13 @@ namespace Sample {
             plotUrl.Text = resultRow["PlotUrl"].ToString().Replace("\n", "##enter##");
             coverVerification.Text = resultRow["CoverVerification"].ToString().Replace("\n", "##enter##");
             listDetection.Text = resultRow["ListDetection"].ToString().Replace("\n", "##enter##");
-            string[] removalItems = resultRow["RemovalList"].ToString().Split(new char[] {
-                        '|'});
+            string[] removalItems = resultRow["RemovalList"].ToString().Split('|');
             removalList.Items.AddRange(removalItems);
-            int itemsCount;
-            itemsCount = removalList.Items.Count;
             // The stored list ends with a trailing '|', so Split yields one empty last element,
             // which is dropped here. Example: "a|b|" splits to "a", "b", "" and leaves "a", "b".
             // An empty stored value splits to a single "" and removing it leaves an empty list; a
             // stored value without a trailing '|' loses its last real entry.
-            removalList.Items.RemoveAt((itemsCount - 1));
+            removalList.Items.RemoveAt(removalList.Items.Count - 1);
             titleSearch.Text = resultRow["TitleSearch"].ToString().Replace("\n", "##enter##");
             titleOutlineLeft.Text = resultRow["TitleOutlineLeft"].ToString().Replace("\n", "##enter##");
             titleOutlineRight.Text = resultRow["TitleOutlineRight"].ToString().Replace("\n", "##enter##");
@@ -109,8 +106,7 @@ namespace Sample {
             } catch {
                 AppCore.ShowMsg("Failed to clear table WebImportSites from ApplicationSettings.Tables");
             }
-            System.Data.DataRow resultRow;
-            resultRow = AppVars.WebImportSites.NewRow();
+            System.Data.DataRow resultRow = AppVars.WebImportSites.NewRow();
             // Each value turns the "##enter##" marker back into "\n", reversing the mapping done
             // in LoadImportRules.
             resultRow["WebSiteName"] = WebSiteName.Text.Replace("##enter##", "\n");
@@ -119,14 +115,12 @@ namespace Sample {
             resultRow["PlotUrl"] = plotUrl.Text.Replace("##enter##", "\n");
             resultRow["CoverVerification"] = coverVerification.Text.Replace("##enter##", "\n");
             resultRow["ListDetection"] = listDetection.Text.Replace("##enter##", "\n");
-            string removalStr;
-            removalStr = "";
-            int index;
+            string removalStr = "";
             // Every entry, including the last, gets a trailing '|', because LoadImportRules drops
             // the last element after splitting. Example: entries "a" and "b" are stored as "a|b|".
             // An entry that itself contains '|' comes back as two entries on the next load.
-            for (index = 0; (index <= (removalList.Items.Count - 1)); index++) {
-                removalStr = (removalStr + (removalList.Items[index] + "|"));
+            for (int index = 0; index < removalList.Items.Count; index++) {
+                removalStr = removalStr + removalList.Items[index] + "|";
             }
             resultRow["RemovalList"] = removalStr;
             resultRow["TitleSearch"] = titleSearch.Text.Replace("##enter##", "\n");
