@@ -203,6 +203,7 @@ namespace Sample
             WebRipper webRipper = new WebRipper();
             this.Hide();
             webRipper.ShowDialog();
+            webRipper.Dispose();
         }
 
         private void butt_search_Click(object sender, EventArgs e)
@@ -258,6 +259,7 @@ namespace Sample
                 Preview winPreview = new Preview();
                 winPreview.Tag = url;
                 winPreview.ShowDialog();
+                winPreview.Dispose();
             }
             catch { }
         }

@@ -198,6 +198,7 @@ namespace Sample
 		private void ShowDialogHere(Form dialog)
 		{
 			dialog.ShowDialog();
+			dialog.Dispose();
 			Enabled = true;
 		}
 	}

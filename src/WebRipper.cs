@@ -72,6 +72,7 @@ namespace Sample
                 IMDBsearchResult searchResult = new IMDBsearchResult();
                 base.Hide();
                 searchResult.ShowDialog();
+                searchResult.Dispose();
             }
             else
             {
