@@ -161,19 +161,7 @@ namespace Sample
 
         public string StripHTML(string text)
         {
-            string parsedString = "";
-            parsedString = text.Replace("\n", " ");
-            parsedString = parsedString.Replace("</td></tr>", "\r\n");
-            parsedString = parsedString.Replace("<br>", " ");
-            // Tags are removed only after "</td></tr>" and "<br>" have been turned into a line
-            // break and a space, so row ends survive as newlines and words stay apart.
-            parsedString = Regex.Replace(parsedString, "<(.|\\n)*?>", string.Empty);
-            parsedString = parsedString.Replace("&#34;", "'");
-            parsedString = parsedString.Replace("&amp;", "&");
-            parsedString = parsedString.Replace("&quot;", "'");
-            parsedString = parsedString.Replace("&nbsp;", " ");
-            parsedString = parsedString.Trim();
-            return parsedString;
+            return AppCore.StripHTML(text);
         }
 
         private void MovieList_DoubleClick(object sender, EventArgs e)
